@@ -4,6 +4,7 @@ using System.IO;
 using veldeLio.DataSQL;
 using System.Linq;
 using veldeLio.Objects;
+using TaxCode = veldeLio.Objects.TaxCode;
 using System.Threading;
 
 namespace veldeLio
@@ -38,7 +39,7 @@ namespace veldeLio
                     CreateDatabase(dbName, vFile);
                 } 
 
-                string sqlConnectionString = String.Format(@"Data Source=(LocalDB)\v11.0;AttachDBFileName={1};Initial Catalog={0};Integrated Security=True;", dbName, vFile);
+                string sqlConnectionString = String.Format(@"{2};AttachDBFileName={1};Initial Catalog={0};", dbName, vFile, Properties.Settings.Default.localDBServer);
 
                 SqlConnection vsqlConn = new SqlConnection(sqlConnectionString);  
 
@@ -85,7 +86,7 @@ namespace veldeLio
         {
             try
             {
-                string sqlConnectionString = String.Format(@"Data Source=(LocalDB)\v11.0;Initial Catalog=master;Integrated Security=True;Asynchronous Processing=true", dbName);
+                string sqlConnectionString = String.Format(@"{1};Initial Catalog=master;Asynchronous Processing=true", dbName, Properties.Settings.Default.localDBServer);
                 
                 using (SqlConnection sqlConn = new SqlConnection(sqlConnectionString))
                 {
@@ -119,7 +120,7 @@ namespace veldeLio
             try
             {
                 dbName = Path.GetFileNameWithoutExtension(dbName);
-                string sqlConnectionString = String.Format(@"Data Source=(LocalDB)\v11.0;Initial Catalog=master;Integrated Security=True", dbName);
+                string sqlConnectionString = String.Format(@"{1};Initial Catalog=master", dbName, Properties.Settings.Default.localDBServer);
                 
                 using (SqlConnection sqlConn = new SqlConnection(sqlConnectionString))
                 {
@@ -148,7 +149,7 @@ namespace veldeLio
                 veldeLio.Properties.Settings.Default["symeTraConnectionString"] = fileName;
                 return;
             }
-            string sqlConnectionString = String.Format(@"Data Source=(LocalDB)\v11.0;AttachDBFileName={1};Initial Catalog={0};Integrated Security=True;", Path.GetFileNameWithoutExtension(fileName), fileName); 
+            string sqlConnectionString = String.Format(@"{2};AttachDBFileName={1};Initial Catalog={0};", Path.GetFileNameWithoutExtension(fileName), fileName, Properties.Settings.Default.localDBServer); 
             veldeLio.Properties.Settings.Default["symeTraConnectionString"] = sqlConnectionString;
         }
 
@@ -272,7 +273,7 @@ namespace veldeLio
                 veldeLio.Properties.Settings.Default["symeTraConnectionString"] = fileName;
             }
             else{
-                veldeLio.Properties.Settings.Default["symeTraConnectionString"] = String.Format(@"Data Source=(LocalDB)\v11.0;AttachDBFileName={1};Initial Catalog={0};Integrated Security=True;", Path.GetFileNameWithoutExtension(fileName), fileName);
+                veldeLio.Properties.Settings.Default["symeTraConnectionString"] = String.Format(@"{2};AttachDBFileName={1};Initial Catalog={0};", Path.GetFileNameWithoutExtension(fileName), fileName, Properties.Settings.Default.localDBServer);
             }
             
             bool fResult = false;

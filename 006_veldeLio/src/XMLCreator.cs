@@ -1,5 +1,5 @@
 using veldeLio;
-using veldeLio.Objects.QuickListItem;
+using static veldeLio.Objects.QuickListItem;
 using System;
 using System.Collections.Generic;
 using System.IO;

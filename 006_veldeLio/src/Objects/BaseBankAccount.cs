@@ -10,7 +10,7 @@ namespace veldeLio.Objects
 {
     public class BaseBankAccount : IO
     {
-        protected BankAccount myBankAccount;
+        protected DataSQL.BankAccount myBankAccount;
 
         public enum BankAccountType
         {
@@ -25,7 +25,7 @@ namespace veldeLio.Objects
         /// </summary>
         protected BaseBankAccount(BankAccountType type)
         {
-            myBankAccount = new BankAccount()
+            myBankAccount = new DataSQL.BankAccount()
             {
                 id = UniqueID,
                 active = true,
@@ -119,7 +119,7 @@ namespace veldeLio.Objects
             }
         }
 
-        internal BankAccount Object
+        internal DataSQL.BankAccount Object
         {
             get { return myBankAccount; }
         }
@@ -418,7 +418,7 @@ namespace veldeLio.Objects
                 this.Type = type;
             }
 
-            internal BankAccountListItem(BankAccount BankAccount)
+            internal BankAccountListItem(DataSQL.BankAccount BankAccount)
             {
                 this.ID = BankAccount.id;
                 this.Description = BankAccount.description;

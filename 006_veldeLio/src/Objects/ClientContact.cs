@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Linq;
 using System.Linq;
-using veldeLio.Settings;
 using System.Text;
 using System.ComponentModel;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data.Linq;
 using System.Linq;
-using Common.Extensions;
 using veldeLio.DataSQL;
 
 namespace veldeLio.Objects

@@ -148,7 +148,7 @@ namespace veldeLio.Objects
             {
                 // Sum over a nullable column yields null when no rows match, so ?? 0 turns that
                 // into 0.
-                return db.Transactions.Where(a => a.transactionLink == ID).Sum(a => a.total) ?? 0;
+                return db.Transactions.Where(a => a.transactionLink == ID).Sum(a => (decimal?)a.total) ?? 0;
             }
             else return 0;
         }
@@ -302,9 +302,9 @@ namespace veldeLio.Objects
             {
                 return db.Transactions.Where(a => a.transactionType == (byte)BaseTransaction.TransactionType.Invoice)
                     .WhereIf(customer != null, a => a.clientLink == customer.ID).WhereIf(dateFrom != null, a => a.date >= dateFrom && a.date <= dateTo)
-                    .WhereIf(outstandingOnly, a => (a.total - (a.Transactions1.Sum(b => b.total) ?? 0)) > 0)
+                    .WhereIf(outstandingOnly, a => (a.total - (a.Transactions1.Sum(b => (decimal?)b.total) ?? 0)) > 0)
                     .OrderBy(a => a.date).Select(a =>
-                        new InvoiceListItem(a.id, a.number.GetValueOrDefault(0), a.date, a.Client.name, a.description, a.total, (a.Transactions1.Sum(b => b.total)).GetValueOrDefault(0), a.taxAmount, a.subTotal)).ToList<InvoiceListItem>();
+                        new InvoiceListItem(a.id, a.number.GetValueOrDefault(0), a.date, a.Client.name, a.description, a.total, (a.Transactions1.Sum(b => (decimal?)b.total)).GetValueOrDefault(0), a.taxAmount, a.subTotal)).ToList<InvoiceListItem>();
             }
         }
 

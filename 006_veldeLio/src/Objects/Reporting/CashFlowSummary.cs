@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using veldeLio.DataSQL;
-using veldeLio.Objects.Banking;
+using static veldeLio.Objects.Banking;
 
 namespace veldeLio.Objects.Reporting
 {

@@ -86,7 +86,7 @@ namespace veldeLio.Objects.Reporting
                                where
                                    a.Transaction.date >= fromDate &&
                                    a.Transaction.date <= toDate &&
-                                   a.Transaction.transactionType == (int)BaseTransaction.TransactionType.Expense
+                                   a.Transaction.transactionType == (int)BaseTransaction.TransactionType.Bill
                                select new CategoryDetailedListItem(
                                               a.Transaction.date,
                                               "Bill " + a.Transaction.reference,
@@ -107,7 +107,7 @@ namespace veldeLio.Objects.Reporting
                                where
                                    a.Banking.transactionDate >= fromDate &&
                                    a.Banking.transactionDate <= toDate &&
-                                   a.Banking.bankingType == (int)BaseBanking.BankingType.Deposit
+                                   a.Banking.bankingType == (int)Objects.Banking.BankingType.Deposit
                                select new CategoryDetailedListItem(
                                    a.Banking.transactionDate,
                                    "Deposit",
@@ -126,7 +126,7 @@ namespace veldeLio.Objects.Reporting
                                where
                                    a.Banking.transactionDate >= fromDate &&
                                    a.Banking.transactionDate <= toDate &&
-                                   a.Banking.bankingType == (int)BaseBanking.BankingType.Withdrawal
+                                   a.Banking.bankingType == (int)Objects.Banking.BankingType.Withdrawal
                                select new CategoryDetailedListItem(
                                    a.Banking.transactionDate,
                                    "Withdrawal",

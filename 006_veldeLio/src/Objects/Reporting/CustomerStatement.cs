@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using veldeLio.DataSQL;
-using veldeLio.Objects.Transactions;
+using static veldeLio.Objects.Transactions;
 
 namespace veldeLio.Objects.Reporting
 {
@@ -19,7 +19,7 @@ namespace veldeLio.Objects.Reporting
             {
                 var invoices = from a in context.Transactions
                                where a.clientLink == client.ID && a.transactionType == (int)BaseTransaction.TransactionType.Invoice && a.date <= toDate
-                                     && a.Transactions1.Where(b => b.date <= toDate).Sum(b => b.total).GetValueOrDefault(0) < a.total
+                                     && a.Transactions1.Where(b => b.date <= toDate).Sum(b => (decimal?)b.total).GetValueOrDefault(0) < a.total
                                group a by new
                                {
                                    Client = a.Client.name,
@@ -30,7 +30,7 @@ namespace veldeLio.Objects.Reporting
                                    ClientName = g.Key.Client,
                                    Period = g.Key.Period,
                                    Total = ((decimal?)g.Sum(a => a.total)).GetValueOrDefault(0),
-                                   Paid = ((decimal?)g.Sum(a => (from c in a.Transactions1 where c.date <= toDate select c.total).Sum().GetValueOrDefault(0))).GetValueOrDefault(0)
+                                   Paid = ((decimal?)g.Sum(a => (from c in a.Transactions1 where c.date <= toDate select (decimal?)c.total).Sum().GetValueOrDefault(0))).GetValueOrDefault(0)
                                };
 
                 var result = invoices.ToList();

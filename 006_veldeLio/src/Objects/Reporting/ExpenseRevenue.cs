@@ -67,33 +67,33 @@ namespace veldeLio.Objects.Reporting
                 // Rows are grouped by month number alone, so a range spanning years folds the same
                 // month of different years into one line, e.g. March of two years sums together.
                 var transactions = ((from a in db.Transactions
-                                     where (a.transactionType == (int)TransactionType.Invoice || a.transactionType == (int)TransactionType.Direct)
+                                     where (a.transactionType == (int)BaseTransaction.TransactionType.Invoice)
                                      && a.date >= fromDate && a.date <= toDate
                                      group a by a.date.Month into b
                                      select new ExpenseRevenueListItem(b.Key, b.Sum(a => a.total), ExpenseRevenueListItem.ExpenseRevenueType.Revenue)).ToList());
 
                 transactions.AddRange(((from a in db.Transactions
-                                        where (a.transactionType == (int)TransactionType.Note
-                                            || a.transactionType == (int)TransactionType.Expense)
+                                        where (a.transactionType == (int)BaseTransaction.TransactionType.Credit
+                                            || a.transactionType == (int)BaseTransaction.TransactionType.Bill)
                                         && a.date >= fromDate && a.date <= toDate
                                         group a by a.date.Month into b
                                         select new ExpenseRevenueListItem(b.Key, b.Sum(a => a.total), ExpenseRevenueListItem.ExpenseRevenueType.Expense)).ToList()));
 
                 // Refunded goods count as spending, added on top of notes and expenses.
                 transactions.AddRange(((from a in db.Transactions
-                                        where a.transactionType == (int)TransactionType.RefundedGood
+                                        where a.transactionType == (int)BaseTransaction.TransactionType.Purchase
                                         && a.date >= fromDate && a.date <= toDate
                                         group a by a.date.Month into b
                                         select new ExpenseRevenueListItem(b.Key, b.Sum(a => a.total), ExpenseRevenueListItem.ExpenseRevenueType.Expense)).ToList()));
 
                 // Only banking rows with sub-type zero are counted, for both expense and income.
                 transactions.AddRange((from a in db.Bankings
-                                       where (a.bankingType == (int)BankingType.Expense && a.bankingSubType == 0) 
+                                       where (a.bankingType == (int)Objects.Banking.BankingType.Withdrawal && a.bankingSubType == 0) 
                                        && a.transactionDate >= fromDate && a.transactionDate <= toDate
                                        group a by a.transactionDate.Month into b
                                        select new ExpenseRevenueListItem(b.Key, b.Sum(a => a.amount), ExpenseRevenueListItem.ExpenseRevenueType.Expense)).ToList());
                 transactions.AddRange((from a in db.Bankings
-                                       where (a.bankingType == (int)BankingType.Income && a.bankingSubType == 0)
+                                       where (a.bankingType == (int)Objects.Banking.BankingType.Deposit && a.bankingSubType == 0)
                                        && a.transactionDate >= fromDate && a.transactionDate <= toDate
                                        group a by a.transactionDate.Month into b
                                        select new ExpenseRevenueListItem(b.Key, b.Sum(a => a.amount), ExpenseRevenueListItem.ExpenseRevenueType.Revenue)).ToList());

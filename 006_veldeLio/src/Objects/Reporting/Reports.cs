@@ -124,7 +124,7 @@ namespace veldeLio.Objects.Reporting
                 xmlDoc.StartList("Categories");
                 foreach (var c in myCategories)
                 {
-                    xmlDoc.ExportObject(c);
+                    xmlDoc.ExportObject(c, "Category");
                 }
                 xmlDoc.EndList();
                 // The list must be closed before the document is ended, or the XML read back by

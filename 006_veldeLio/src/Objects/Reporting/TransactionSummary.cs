@@ -13,10 +13,10 @@ namespace veldeLio.Objects.Reporting
             {
                 var transactions = from a in Db.Transactions
                                    where (a.transactionType == (int)BaseTransaction.TransactionType.Invoice ||
-                                          a.transactionType == (int)BaseTransaction.TransactionType.Expense ||
-                                          a.transactionType == (int)BaseTransaction.TransactionType.CreditNote ||
-                                          a.transactionType == (int)BaseTransaction.TransactionType.ImportedInvoice ||
-                                          a.transactionType == (int)BaseTransaction.TransactionType.ImportedExpense) &&
+                                          a.transactionType == (int)BaseTransaction.TransactionType.Bill ||
+                                          a.transactionType == (int)BaseTransaction.TransactionType.Credit ||
+                                          a.transactionType == (int)BaseTransaction.TransactionType.Purchase ||
+                                          a.transactionType == (int)BaseTransaction.TransactionType.PurchaseReturn) &&
                                           a.date >= fromDate &&
                                           a.date <= toDate
                                    select a;

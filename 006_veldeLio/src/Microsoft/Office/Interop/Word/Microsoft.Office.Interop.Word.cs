@@ -179,4 +179,24 @@ namespace Microsoft.Office.Interop.Word
         [DispId(0x178)]
         void SaveAs([In, Optional, MarshalAs(UnmanagedType.Struct)] ref object FileName, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object FileFormat, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object LockComments, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Password, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object AddToRecentFiles, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object WritePassword, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object ReadOnlyRecommended, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object EmbedTrueTypeFonts, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object SaveNativePictureFormat, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object SaveFormsData, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object SaveAsAOCELetter, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object Encoding, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object InsertLineBreaks, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object AllowSubstitutions, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object LineEnding, [In, Optional, MarshalAs(UnmanagedType.Struct)] ref object AddBiDiMarks);
     }
+
+    [TypeIdentifier("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdSaveFormat")]
+    public enum WdSaveFormat
+    {
+        wdFormatPDF = 17
+    }
+
+    /// <summary>
+    /// The coclass interfaces share the Guid of their default interface, as in Word's own type
+    /// library; DocumentCreation works through these names.
+    /// </summary>
+    [ComImport, Guid("00020970-0000-0000-C000-000000000046"), CoClass(typeof(object)), TypeIdentifier]
+    public interface Application : _Application
+    {
+    }
+
+    [ComImport, Guid("0002096B-0000-0000-C000-000000000046"), CoClass(typeof(object)), TypeIdentifier]
+    public interface Document : _Document
+    {
+    }
 }

@@ -1,8 +1,10 @@
 using System;
 using System.Windows.Forms;
 using System.Linq;
+using System.Linq.Expressions;
+using System.Text.RegularExpressions;
 
-namespace symeTra
+namespace veldeLio
 {
     public static class ExtensionMethods
     {
@@ -143,10 +145,10 @@ namespace symeTra
                 dec = dec.Replace("{Yesterday}", DateTime.Today.AddDays(-1).ToShortDateString());
                 // Weeks run Monday to Sunday. On a Wednesday the first day is two days back and
                 // the last day is four days ahead.
-                dec = dec.Replace("{FirstDayOfWeek}", symeTra.ExtensionMethods.ToFirstDayOfWeek(DateTime.Today).ToShortDateString());
-                dec = dec.Replace("{LastDayOfWeek}", symeTra.ExtensionMethods.ToLastDayOfWeek(DateTime.Today).ToShortDateString());
-                dec = dec.Replace("{FirstDayPreviousWeek}", symeTra.ExtensionMethods.ToFirstDayOfWeek(DateTime.Today).AddDays(-7).ToShortDateString());
-                dec = dec.Replace("{LastDayPreviousWeek}", symeTra.ExtensionMethods.ToLastDayOfWeek(DateTime.Today).AddDays(-7).ToShortDateString());
+                dec = dec.Replace("{FirstDayOfWeek}", ExtensionMethods.ToFirstDayOfWeek(DateTime.Today).ToShortDateString());
+                dec = dec.Replace("{LastDayOfWeek}", ExtensionMethods.ToLastDayOfWeek(DateTime.Today).ToShortDateString());
+                dec = dec.Replace("{FirstDayPreviousWeek}", ExtensionMethods.ToFirstDayOfWeek(DateTime.Today).AddDays(-7).ToShortDateString());
+                dec = dec.Replace("{LastDayPreviousWeek}", ExtensionMethods.ToLastDayOfWeek(DateTime.Today).AddDays(-7).ToShortDateString());
 
 
             }
@@ -178,6 +180,25 @@ namespace symeTra
             while (date.DayOfWeek != DayOfWeek.Sunday)
                 date = date.AddDays(1);
             return date;
+        }
+
+        /// <summary>
+        /// Makes a script runnable as one batch through DataContext.ExecuteQuery/ExecuteCommand by
+        /// dropping the GO separator lines. Braces are left alone: called without arguments, those
+        /// methods send the text as it is, without reading {0} placeholders.
+        /// </summary>
+        public static string ToValidSQL(this string sql)
+        {
+            if (sql == null) return null;
+            return Regex.Replace(sql, @"^[ \t]*GO[ \t]*;?[ \t]*\r?$", "", RegexOptions.Multiline | RegexOptions.IgnoreCase);
+        }
+
+        /// <summary>
+        /// Applies the filter only when the condition is true.
+        /// </summary>
+        public static IQueryable<T> WhereIf<T>(this IQueryable<T> source, bool condition, Expression<Func<T, bool>> predicate)
+        {
+            return condition ? source.Where(predicate) : source;
         }
     }
 }
