@@ -86,7 +86,7 @@ namespace veldeLio
         {
             try
             {
-                string sqlConnectionString = String.Format(@"{1};Initial Catalog=master;Asynchronous Processing=true", dbName, Properties.Settings.Default.localDBServer);
+                string sqlConnectionString = String.Format(@"{1};Initial Catalog=master", dbName, Properties.Settings.Default.localDBServer);
                 
                 using (SqlConnection sqlConn = new SqlConnection(sqlConnectionString))
                 {
