@@ -1,6 +1,5 @@
 using veldeLio;
 using veldeLio.Objects;
-using veldeLio.Utility;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml.Linq;

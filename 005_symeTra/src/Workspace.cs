@@ -29,7 +29,7 @@ namespace symeTra
 
         QuickListManagement myBanksManagement;
         QuickListManagement myCreditCreditCardsManagement;
-        InvoicePayment myInvoicePayments;
+        UI.InvoicePayment myInvoicePayments;
         TaxCodeManagement myTaxCodeManagement;
         PurchaseManagement myPurchaseManagement;
 
@@ -247,11 +247,11 @@ namespace symeTra
                 #endregion
                 #region Assets
                 case "assetCategories":
-                    if (myAssetCategoriesManagment == null || myAssetCategoriesManagment.IsDisposed) myAssetCategoriesManagment = new QuickListManagement(QuickListItem.QuickListItemType.AssetCategory);
+                    if (myAssetCategoriesManagment == null || myAssetCategoriesManagment.IsDisposed) myAssetCategoriesManagment = new QuickListManagement(QuickListItem.QuickListItemType.AssetCategories);
                     Functions.ShowMDIChild(myAssetCategoriesManagment);
                     break;
                 case "assetPools":
-                    if (myAssetPoolsManagement == null || myAssetPoolsManagement.IsDisposed) myAssetPoolsManagement = new QuickListManagement(QuickListItem.QuickListItemType.AssetPool);
+                    if (myAssetPoolsManagement == null || myAssetPoolsManagement.IsDisposed) myAssetPoolsManagement = new QuickListManagement(QuickListItem.QuickListItemType.AssetPools);
                     Functions.ShowMDIChild(myAssetPoolsManagement);
                     break;
                 #endregion
@@ -461,30 +461,30 @@ namespace symeTra
                 #endregion
                 #region Category Management
                 case "invoicingCategories":
-                    if (myInvoicingCategoryMangement == null || myInvoicingCategoryMangement.IsDisposed) myInvoicingCategoryMangement = new QuickListManagement(QuickListItem.QuickListItemType.InvoicingCategories);
+                    if (myInvoicingCategoryMangement == null || myInvoicingCategoryMangement.IsDisposed) myInvoicingCategoryMangement = new QuickListManagement(QuickListItem.QuickListItemType.Invoicing);
                     Functions.ShowMDIChild(myInvoicingCategoryMangement);
                     break;
                 case "purchasingCategories":
-                    if (myPurchasingCategoryManagement == null || myPurchasingCategoryManagement.IsDisposed) myPurchasingCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.PurchasingCategories);
+                    if (myPurchasingCategoryManagement == null || myPurchasingCategoryManagement.IsDisposed) myPurchasingCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.Purchasing);
                     Functions.ShowMDIChild(myPurchasingCategoryManagement);
                     break;
                 case "incomeCategories":
-                    if (myIncomeCategoryManagement == null || myIncomeCategoryManagement.IsDisposed) myIncomeCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.IncomeCategories);
+                    if (myIncomeCategoryManagement == null || myIncomeCategoryManagement.IsDisposed) myIncomeCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.Income);
                     Functions.ShowMDIChild(myIncomeCategoryManagement);
                     break;
                 case "expenseCategories":
-                    if (myExpenseCategoryMangement == null || myExpenseCategoryMangement.IsDisposed) myExpenseCategoryMangement = new QuickListManagement(QuickListItem.QuickListItemType.ExpenseCategories);
+                    if (myExpenseCategoryMangement == null || myExpenseCategoryMangement.IsDisposed) myExpenseCategoryMangement = new QuickListManagement(QuickListItem.QuickListItemType.Expense);
                     Functions.ShowMDIChild(myExpenseCategoryMangement);
                     break;
                 case "unitCategories":
-                    if (myUnitCategoryManagement == null || myUnitCategoryManagement.IsDisposed) myUnitCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.UnitCategories);
+                    if (myUnitCategoryManagement == null || myUnitCategoryManagement.IsDisposed) myUnitCategoryManagement = new QuickListManagement(QuickListItem.QuickListItemType.Unit);
                     Functions.ShowMDIChild(myUnitCategoryManagement);
                     break;
                 #endregion
                 #region Banking
                 case "addCreditCard1":
                     {
-                        Functions.ShowMDIChild(new CreditCard());
+                        Functions.ShowMDIChild(new UI.CreditCard());
                     }
                     break;
                 #endregion
@@ -494,11 +494,11 @@ namespace symeTra
                     Functions.ShowMDIChild(myInvoiceManagement);
                     break;
                 case "addInvoice1":
-                    Invoice newInvoice = new Invoice();
+                    UI.Invoice newInvoice = new UI.Invoice();
                     Functions.ShowMDIChild(newInvoice);
                     break;
                 case "invoicePayments":
-                    if (myInvoicePayments == null || myInvoicePayments.IsDisposed) myInvoicePayments = new InvoicePayment();
+                    if (myInvoicePayments == null || myInvoicePayments.IsDisposed) myInvoicePayments = new UI.InvoicePayment();
                     Functions.ShowMDIChild(myInvoicePayments);
                     break;
                 #endregion
@@ -508,7 +508,7 @@ namespace symeTra
                     Functions.ShowMDIChild(myPurchaseManagement);
                     break;
                 case "addPurchase1":
-                    Purchase newPurchase = new Purchase();
+                    UI.Purchase newPurchase = new UI.Purchase();
                     Functions.ShowMDIChild(newPurchase);
                     break;
                 case "purchasePayment":
@@ -522,7 +522,7 @@ namespace symeTra
                     Functions.ShowMDIChild(myBillManagement);
                     break;
                 case "addBill1":
-                    Bill newBill = new Bill();
+                    UI.Bill newBill = new UI.Bill();
                     Functions.ShowMDIChild(newBill);
                     break;
                 case "billPayment":
@@ -545,7 +545,7 @@ namespace symeTra
                     Functions.ShowMDIChild(myBankAccountManagement);
                     break;
                 case "addBankAccount1":
-                    BankAccount newBankAccount = new BankAccount();
+                    UI.BankAccount newBankAccount = new UI.BankAccount();
                     Functions.ShowMDIChild(newBankAccount);
                     break;
                 #endregion
@@ -555,15 +555,15 @@ namespace symeTra
                     Functions.ShowMDIChild(myBanksManagement);
                     break;
                 case "quickListCreditCards":
-                    if (myCreditCreditCardsManagement == null || myCreditCreditCardsManagement.IsDisposed) myCreditCreditCardsManagement = new QuickListManagement(QuickListItem.QuickListItemType.CreditCards);
+                    if (myCreditCreditCardsManagement == null || myCreditCreditCardsManagement.IsDisposed) myCreditCreditCardsManagement = new QuickListManagement(QuickListItem.QuickListItemType.Credit_Card_Types);
                     Functions.ShowMDIChild(myCreditCreditCardsManagement);
                     break;
                 case "deposit":
-                    Deposit myDeposit = new Deposit();
+                    UI.Banking.Deposit myDeposit = new UI.Banking.Deposit();
                     Functions.ShowMDIChild(myDeposit);
                     break;
                 case "withdrawal":
-                    Withdrawal myWithdrawal = new Withdrawal();
+                    UI.Banking.Withdrawal myWithdrawal = new UI.Banking.Withdrawal();
                     Functions.ShowMDIChild(myWithdrawal);
                     break;
                 #endregion
@@ -574,7 +574,7 @@ namespace symeTra
                     break;
                 case "addCredit1":
                     {
-                        Credit myCredit = new Credit();
+                        UI.Credit myCredit = new UI.Credit();
                         Functions.ShowMDIChild(myCredit);
 
                     }
@@ -587,7 +587,7 @@ namespace symeTra
                     break;
                 case "addPurchaseReturn1":
                     {
-                        PurchaseReturn myPurchaseReturn = new PurchaseReturn();
+                        UI.PurchaseReturn myPurchaseReturn = new UI.PurchaseReturn();
                         Functions.ShowMDIChild(myPurchaseReturn);
 
                     }
@@ -600,7 +600,7 @@ namespace symeTra
                     break;
                 case "addTimeLogEntry1":
                     {
-                        TimeLog myTimelog = new TimeLog();
+                        UI.TimeLog myTimelog = new UI.TimeLog();
                         Functions.ShowMDIChild(myTimelog);
                     }
                     break;
@@ -612,7 +612,7 @@ namespace symeTra
                 case "addAsset1":
                     {
 
-                        Asset newAsset = new Asset();
+                        UI.Asset newAsset = new UI.Asset();
                         Functions.ShowMDIChild(newAsset);
 
                     }

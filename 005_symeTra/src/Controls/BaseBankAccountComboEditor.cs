@@ -112,12 +112,12 @@ namespace symeTra.Controls
           // Current and Credit types open a form, and other types do nothing.
           switch (BaseBankAccount.Type)
           {
-            case BaseBankAccount.BankAccountType.Current:
+            case BaseBankAccount.BankAccountType.BankAccount:
               var myForm = new UI.BankAccount(new BankAccount(BaseBankAccountLink.Value));
               UI.Functions.ShowMDIChild(myForm, BaseBankAccountLink.Value, "BankAccountID");
               break;
 
-            case BaseBankAccount.BankAccountType.Credit:
+            case BaseBankAccount.BankAccountType.CreditCard:
               var myCCForm = new UI.CreditCard(new CreditCard(BaseBankAccountLink.Value));
               UI.Functions.ShowMDIChild(myCCForm, BaseBankAccountLink.Value, "CreditCardID");
               break;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using veldeLio.Objects;
 using veldeLio;
-using veldeLio.Template;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using symeTra.Properties;

@@ -27,8 +27,8 @@ namespace symeTra.Controls
             ultraGrid1.AfterRowUpdate += new RowEventHandler(ultraGrid1_AfterRowUpdate);
             ultraGrid1.CellDataError += new CellDataErrorEventHandler(ultraGrid1_CellDataError);
             ultraGrid1.BeforeRowsDeleted += new BeforeRowsDeletedEventHandler(ultraGrid1_BeforeRowsDeleted);
-            categoryComboEditor.Init(QuickListItem.QuickListItemType.InvoicingCategory);
-            unitComboEditor.Init(QuickListItem.QuickListItemType.InvoicingUnit);
+            categoryComboEditor.Init(QuickListItem.QuickListItemType.Invoicing);
+            unitComboEditor.Init(QuickListItem.QuickListItemType.Unit);
             ultraGrid1.AfterCellUpdate += new CellEventHandler(ultraGrid1_AfterCellUpdate);
             ultraGrid1.InitializeLayout += ultraGrid1_InitializeLayout;
             ultraGrid1.KeyPress += ultraGrid1_KeyPress;
@@ -77,11 +77,11 @@ namespace symeTra.Controls
                     string category = row.Category;
 
                     QuickListItem qi = null;
-                    qi = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.InvoicingCategory);
+                    qi = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.Invoicing);
 
                     if (qi == null)
                     {
-                        qi = QuickListItem.Create(QuickListItem.QuickListItemType.InvoicingCategory);
+                        qi = QuickListItem.Create(QuickListItem.QuickListItemType.Invoicing);
                         qi.Description = category;
                     }
 
@@ -217,7 +217,7 @@ namespace symeTra.Controls
                         {
                             // An unknown category is saved only when the setting allows it;
                             // otherwise the typed text stays on the row unsaved.
-                            QuickListItem qi = QuickListItem.Create(QuickListItem.QuickListItemType.InvoicingCategory);
+                            QuickListItem qi = QuickListItem.Create(QuickListItem.QuickListItemType.Invoicing);
                             qi.Description = e.Cell.Text;
                             qi.SaveChanges();
 
@@ -249,7 +249,7 @@ namespace symeTra.Controls
                         // typed text stays on the row unsaved.
                         if ((ID == null) && Settings.Default.autoAddUnitCategories)
                         {
-                            QuickListItem qi = QuickListItem.Create(QuickListItem.QuickListItemType.InvoicingUnit);
+                            QuickListItem qi = QuickListItem.Create(QuickListItem.QuickListItemType.Unit);
                             qi.Description = e.Cell.Text;
                             qi.SaveChanges();
                         }
@@ -259,7 +259,7 @@ namespace symeTra.Controls
 
                 case "Description":
                     
-                    TransactionQuickListExtension tx = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.InvoicingCategory);
+                    TransactionQuickListExtension tx = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.Invoicing);
 
                     if (tx != null)
                     {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using veldeLio.Objects;
 using System.IO;
 using veldeLio;
-using symeTra.Extensions;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -53,7 +52,7 @@ namespace symeTra.Controls
             ultraGrid1.BeforeRowsDeleted += new BeforeRowsDeletedEventHandler(ultraGrid1_BeforeRowsDeleted);
 
 
-            categoryComboEditor.Init(QuickListItem.QuickListItemType.InvoiceCategory);
+            categoryComboEditor.Init(QuickListItem.QuickListItemType.Invoicing);
             unitComboEditor.Init(QuickListItem.QuickListItemType.Unit);
             ultraGrid1.AfterCellUpdate += new CellEventHandler(ultraGrid1_AfterCellUpdate);
             ultraGrid1.InitializeLayout += new InitializeLayoutEventHandler(ultraGrid1_InitializeLayout);
@@ -106,10 +105,10 @@ namespace symeTra.Controls
                         QuickListItem item = null;
                         // The existing category entry is reused, and a new one is created only
                         // when none matches.
-                        item = QuickListItem.GetQuickListItem(cat, QuickListItem.QuickListItemType.InvoiceCategory);
+                        item = QuickListItem.GetQuickListItem(cat, QuickListItem.QuickListItemType.Invoicing);
                         if (item == null)
                         {
-                            item = QuickListItem.Create(QuickListItem.QuickListItemType.InvoiceCategory);
+                            item = QuickListItem.Create(QuickListItem.QuickListItemType.Invoicing);
                             item.Description = cat;
                         }
                         TransactionQuickListExtension ext = null;
@@ -245,7 +244,7 @@ namespace symeTra.Controls
                         {
                             if (Settings.Default.autoAddInvoicingCategories == true)
                             {
-                                QuickListItem q = QuickListItem.Create(QuickListItem.QuickListItemType.InvoiceCategory);
+                                QuickListItem q = QuickListItem.Create(QuickListItem.QuickListItemType.Invoicing);
                                 q.Description = e.Cell.Text;
                                 q.SaveChanges();
                             }
@@ -255,9 +254,9 @@ namespace symeTra.Controls
                         // set above. It also applies when the category is new or unknown.
                         if (!string.IsNullOrWhiteSpace(Settings.Default.defaultInvoicingTaxCode))
                         {
-                            string taxCode = Settings.Default.defaultInvoicingTaxCode;
-                            e.Cell.Row.Cells["TaxCode"].Value = taxCode;
-                            TaxCode tc = TaxCode.GetTaxCode(taxCode);
+                            string defaultTaxCode = Settings.Default.defaultInvoicingTaxCode;
+                            e.Cell.Row.Cells["TaxCode"].Value = defaultTaxCode;
+                            TaxCode tc = TaxCode.GetTaxCode(defaultTaxCode);
                             if (tc != null)
                             {
                                 e.Cell.Row.Cells["TaxRate"].Value = tc.Rate;
@@ -285,7 +284,7 @@ namespace symeTra.Controls
                 case "Description":
                     // The saved line is looked up by category plus description. When one is found,
                     // it overwrites price, unit, tax code and rate.
-                    TransactionQuickListExtension ext = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value,(string)e.Cell.Value,QuickListItem.QuickListItemType.InvoiceCategory);
+                    TransactionQuickListExtension ext = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value,(string)e.Cell.Value,QuickListItem.QuickListItemType.Invoicing);
 
                     if (ext != null)
                     {

@@ -24,7 +24,7 @@ namespace symeTra.Controls
             ultraGrid1.AfterRowUpdate += ultraGrid1_AfterRowUpdate;
             ultraGrid1.CellDataError += ultraGrid1_CellDataError;
             ultraGrid1.BeforeRowsDeleted += ultraGrid1_BeforeRowsDeleted;
-            categoryComboEditor.Init(veldeLio.Objects.QuickListItem.QuickListItemType.PurchasingCategory);
+            categoryComboEditor.Init(veldeLio.Objects.QuickListItem.QuickListItemType.Purchasing);
             unitComboEditor.Init(veldeLio.Objects.QuickListItem.QuickListItemType.Unit);
             ultraGrid1.AfterCellUpdate += ultraGrid1_AfterCellUpdate;
             ultraGrid1.InitializeLayout += ultraGrid1_InitializeLayout;
@@ -73,11 +73,11 @@ namespace symeTra.Controls
                     string description = poTransaction.Description;
 
                     QuickListItem qli = null;
-                    qli = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.PurchasingCategory);
+                    qli = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.Purchasing);
 
                     if (qli == null)
                     {
-                        qli = QuickListItem.Create(QuickListItem.QuickListItemType.PurchasingCategory);
+                        qli = QuickListItem.Create(QuickListItem.QuickListItemType.Purchasing);
                         qli.Description = category;
                     }
                     
@@ -198,7 +198,7 @@ namespace symeTra.Controls
                         // setting allows it.
                         if (symeTra.Properties.Settings.Default.autoAddPurchasingCategories)
                         {
-                            QuickListItem qliNew = QuickListItem.Create(QuickListItem.QuickListItemType.PurchasingCategory);
+                            QuickListItem qliNew = QuickListItem.Create(QuickListItem.QuickListItemType.Purchasing);
                             qliNew.Description = e.Cell.Text;
                             qliNew.SaveChanges();
                         }
@@ -237,7 +237,7 @@ namespace symeTra.Controls
             {
                 // Only a description already saved under this row's category fills in price, unit,
                 // tax code and rate. Other text is left as typed.
-                TransactionQuickListExtension qix = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.PurchasingCategory);
+                TransactionQuickListExtension qix = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.Purchasing);
                 if (qix != null)
                 {
                     // The handler is detached while Description is rewritten, so that setting the

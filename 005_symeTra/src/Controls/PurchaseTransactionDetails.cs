@@ -27,7 +27,7 @@ namespace symeTra.Controls
             this.ultraGrid1.CellDataError += new CellDataErrorEventHandler(ultraGrid1_CellDataError);
             this.ultraGrid1.BeforeRowsDeleted += new BeforeRowsDeletedEventHandler(ultraGrid1_BeforeRowsDeleted);
 
-            categoryComboEditor.Init(QuickListItem.QuickListItemType.PurchasingCategory); 
+            categoryComboEditor.Init(QuickListItem.QuickListItemType.Purchasing); 
             unitComboEditor.Init(QuickListItem.QuickListItemType.Unit);
 
             ultraGrid1.AfterCellUpdate += new CellEventHandler(ultraGrid1_AfterCellUpdate);
@@ -69,10 +69,10 @@ namespace symeTra.Controls
                     var category = detail.Category;                    
                     var description = detail.Description;
 
-                    var qli = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.PurchasingCategory);
+                    var qli = QuickListItem.GetQuickListItem(category, QuickListItem.QuickListItemType.Purchasing);
                     if (qli == null)
                     {
-                        qli = QuickListItem.Create(QuickListItem.QuickListItemType.PurchasingCategory);
+                        qli = QuickListItem.Create(QuickListItem.QuickListItemType.Purchasing);
                         qli.Description = category;
                     }
 
@@ -190,7 +190,7 @@ namespace symeTra.Controls
                         }
                         else if (Properties.Settings.Default.autoAddPurchasingCategories)
                         {
-                            var qli = QuickListItem.Create(QuickListItem.QuickListItemType.PurchasingCategory);
+                            var qli = QuickListItem.Create(QuickListItem.QuickListItemType.Purchasing);
                             qli.Description = e.Cell.Text;
                             qli.SaveChanges();
                         }                        
@@ -225,7 +225,7 @@ namespace symeTra.Controls
                     break;
 
                 case "Description":
-                    var ext = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.PurchasingCategory);
+                    var ext = TransactionQuickListExtension.GetExtension((string)e.Cell.Row.Cells["Category"].Value, (string)e.Cell.Value, QuickListItem.QuickListItemType.Purchasing);
                     if (ext != null)
                     {
                         // Writing the merged text back to this cell would raise AfterCellUpdate

@@ -104,7 +104,7 @@ namespace symeTra.Controls
 
         private void myEditorDeleteButton_Click(object sender, EditorButtonEventArgs e)
         {
-            if (Text != "Default" && Functions.Question(string.Format(Language.ConfirmDelete, textValue)) == System.Windows.Forms.DialogResult.Yes)
+            if (Text != "Default" && UI.Functions.Question(string.Format(Language.ConfirmDelete, Text)) == System.Windows.Forms.DialogResult.Yes)
             {
                 // The file path is rebuilt from the displayed text and mode, so it must use the
                 // same pattern as saveFilters and GetCategoryFilters.
@@ -137,7 +137,7 @@ namespace symeTra.Controls
 
             using (var form = new CategorySelection(filter))
             {
-                if (Functions.ShowFormDialog(form) == System.Windows.Forms.DialogResult.OK)
+                if (UI.Functions.ShowFormDialog(form) == System.Windows.Forms.DialogResult.OK)
                 {
                     saveFilters(form.SelectedCategories);
                 }

@@ -51,8 +51,8 @@ namespace symeTra.UI
             veldeLio.Objects.Asset.OnDeleted +=new EventHandler(Asset_OnDeleted);
             veldeLio.Objects.Asset.OnUpdated +=new EventHandler(Asset_OnUpdated);
 
-            categoryQuickListItemComboEditor1.Init(QuickListItem.QuickListItemType.Category);
-            poolQuickListItemComboEditor2.Init(QuickListItem.QuickListItemType.Pool);
+            categoryQuickListItemComboEditor1.Init(QuickListItem.QuickListItemType.AssetCategories);
+            poolQuickListItemComboEditor2.Init(QuickListItem.QuickListItemType.AssetPools);
 
             disposedOnUltraDateTimeEditor2.Enabled = myAsset.Disposed;
             disposedForUltraCurrencyEditor3.Enabled = myAsset.Disposed;

@@ -1,4 +1,5 @@
 using veldeLio.Objects;
+using symeTra.Controls;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -194,11 +194,11 @@ namespace symeTra.UI
                     // Each print path saves first. If validation or the save fails, nothing is
                     // printed.
                     if (!saveChanges()) { return; }
-                    DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.preview, Templates.FullFilePath(Templates.TemplateType.Credits));
+                    DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.Screen, Templates.FullFilePath(Templates.TemplateType.Credits));
                     break;
                 case "printToPrinter":
                     if (!saveChanges()) { return; }
-                    DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.print, Templates.FullFilePath(Templates.TemplateType.Credits));
+                    DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.Print, Templates.FullFilePath(Templates.TemplateType.Credits));
                     break;
                 case "printToPDF":
                     if (!saveChanges()) { return; }
@@ -221,7 +221,7 @@ namespace symeTra.UI
                         saveFileDialog.FileName = suggestedFileName;
                         if (saveFileDialog.ShowDialog() == DialogResult.OK)
                         {
-                            DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.saveAsPDF, Templates.FullFilePath(Templates.TemplateType.Credits), saveFileDialog.FileName);
+                            DocumentCreation.CreateCredit(myCredit, DocumentCreation.OutputType.PDF, Templates.FullFilePath(Templates.TemplateType.Credits), saveFileDialog.FileName);
                         }
                     }
                     break;

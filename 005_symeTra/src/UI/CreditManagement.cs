@@ -197,10 +197,10 @@ namespace symeTra.UI
                     CreditListItemBindingSource.DataSource = myCredits;
                     break;
                     case "printToScreen":
-                    veldeLio.DocumentCreation.CreateCredit(getCredit(), veldeLio.DocumentCreation.OutputType.Browser, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Credits));
+                    veldeLio.DocumentCreation.CreateCredit(getCredit(), veldeLio.DocumentCreation.OutputType.Screen, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Credits));
                     break;
                 case "printToPrinter":
-                    veldeLio.DocumentCreation.CreateCredit(getCredit(), veldeLio.DocumentCreation.OutputType.Printer, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Credits));
+                    veldeLio.DocumentCreation.CreateCredit(getCredit(), veldeLio.DocumentCreation.OutputType.Print, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Credits));
                     break;
                 case "printToPDF":
                     using (SaveFileDialog myDialog = new SaveFileDialog())

@@ -168,7 +168,7 @@ namespace symeTra.UI
 				{
 					clientContactComboEditor1.Reset(clientComboEditor1.Client);
 				}
-				Client client = clientComboEditor1.Client;
+				veldeLio.Objects.Client client = clientComboEditor1.Client;
 
 				// Choosing a customer replaces any shipping address already entered with that
 				// customer's address.
@@ -266,7 +266,7 @@ namespace symeTra.UI
 					// nothing is printed.
 					if (saveChanges())
 					{
-						veldeLio.DocumentCreation.CreateInvoice(myInvoice, veldeLio.DocumentCreation.OutputType.Browser,
+						veldeLio.DocumentCreation.CreateInvoice(myInvoice, veldeLio.DocumentCreation.OutputType.Screen,
 							Templates.FullFilePath(Templates.TemplateType.Invoices));
 					}
 					break;
@@ -274,7 +274,7 @@ namespace symeTra.UI
 				case "printToPrinter":
 					if (saveChanges())
 					{
-                        veldeLio.DocumentCreation.CreateInvoice(myInvoice, veldeLio.DocumentCreation.OutputType.Printer,
+                        veldeLio.DocumentCreation.CreateInvoice(myInvoice, veldeLio.DocumentCreation.OutputType.Print,
                             Templates.FullFilePath(Templates.TemplateType.Invoices));
 					}
 					break;

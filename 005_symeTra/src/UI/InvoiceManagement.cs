@@ -16,7 +16,7 @@ public partial class InvoiceManagement : Form
     {
         InitializeComponent();
         ultraToolbarsManager1.ToolClick += ultraToolbarsManager1_ToolClick;
-        myInvoices = veldeLio.Objects.Invoice.List(false);
+        myInvoices = veldeLio.Objects.Invoice.List(outstandingOnly: false);
         InvoiceListItemBindingSource.DataSource = myInvoices;
         // Five column totals are added; their indices 0 to 4 are what refreshSummaries relies on.
         gridInvoices.DisplayLayout.Bands[0].Summaries.Add(SummaryType.Sum, gridInvoices.DisplayLayout.Bands[0].Columns["Amount"]);
@@ -89,7 +89,7 @@ public partial class InvoiceManagement : Form
     }
     private void Deposit_InvoicePaymentDeleted(object sender, EventArgs e)
     {
-        var ip = sender as InvoicePayment;
+        var ip = sender as veldeLio.Objects.InvoicePayment;
         var myInvoiceLink = ip.InvoiceLink;
         var myInvoice = myInvoices.FirstOrDefault(a => a.ID == myInvoiceLink);
         if (myInvoice != null)
@@ -221,7 +221,7 @@ public partial class InvoiceManagement : Form
                     // The field is replaced along with the data source because every event handler
                     // searches myInvoices; rebinding only the grid would leave the handlers
                     // looking in the old list.
-                    myInvoices = veldeLio.Objects.Invoice.List(false);
+                    myInvoices = veldeLio.Objects.Invoice.List(outstandingOnly: false);
                     InvoiceListItemBindingSource.DataSource = myInvoices;
                     break;
                 }
@@ -242,7 +242,7 @@ public partial class InvoiceManagement : Form
                     foreach (UltraGridRow r in gridInvoices.Selected.Rows)
                     {
                         var i = getInvoice(r);
-                        veldeLio.DocumentCreation.CreateInvoice(i, veldeLio.DocumentCreation.OutputType.Printer, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Invoices));
+                        veldeLio.DocumentCreation.CreateInvoice(i, veldeLio.DocumentCreation.OutputType.Print, symeTra.Utility.Templates.FullFilePath(symeTra.Utility.Templates.TemplateType.Invoices));
                         Application.DoEvents();
                     }
                     break;

@@ -15,9 +15,9 @@ namespace symeTra.UI
         public InvoicePayment()
         {
             InitializeComponent();
-            creditCardType.Init(veldeLio.Objects.QuickListItem.QuickListItemType.CreditCardType);
+            creditCardType.Init(veldeLio.Objects.QuickListItem.QuickListItemType.Credit_Card_Types);
             baseBankAccountComboEditor1.Init(symeTra.Controls.BaseBankAccountComboEditor.BaseBankAccountComboButtons.View, true, true, string.Empty);
-            bank.Init(veldeLio.Objects.QuickListItem.QuickListItemType.Bank);
+            bank.Init(veldeLio.Objects.QuickListItem.QuickListItemType.Banks);
             clientComboEditor1.Init(symeTra.Controls.ClientComboEditor.ClientComboButtons.View, true, "Select ....");
             paidByUltraComboEditor.DataSource = veldeLio.Functions.GetEnumerationList(typeof(veldeLio.Objects.Deposit.PaidByType));
             paidByUltraComboEditor.DisplayMember = "Description";

@@ -225,13 +225,13 @@ namespace symeTra.UI
                     // stored purchase.
                     if (saveChanges())
                     {
-                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.ToScreen, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), null);
+                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.Screen, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), null);
                     }
                     break;
                 case "printToPrinter":
                     if (saveChanges())
                     {
-                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.ToPrinter, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), null);
+                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.Print, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), null);
                     }
                     break;
                 case "printToPDF":
@@ -255,7 +255,7 @@ namespace symeTra.UI
 
                             if (sfd.ShowDialog() == DialogResult.OK)
                             {
-                                veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.ToPDF, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), sfd.FileName);
+                                veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.PDF, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), sfd.FileName);
                             }
                         }
                     }
@@ -277,7 +277,7 @@ namespace symeTra.UI
                         string dir = Path.GetTempPath();  //get system temp path
                         String fileFullName = String.Format(@"{0}\{1}.pdf", dir, filevalue);
 
-                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.ToPDF, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), fileFullName);
+                        veldeLio.DocumentCreation.CreatePurchase(myPurchase, veldeLio.DocumentCreation.OutputType.PDF, Utility.Templates.FullFilePath(Utility.Templates.TemplateType.Purchases), fileFullName);
 
                         // The contact's address is used first. The supplier's address is used when
                         // there is no contact or the contact's address is blank. Name stays empty

@@ -268,11 +268,11 @@ namespace symeTra.UI
                     break;
 
                 case "printToScreen":
-                    DocumentCreation.CreatePurchase(this.getPurchase(), DocumentCreation.OutputType.ScreenPreview, Templates.FullFilePath(Templates.TemplateType.Purchases));
+                    DocumentCreation.CreatePurchase(this.getPurchase(), DocumentCreation.OutputType.Screen, Templates.FullFilePath(Templates.TemplateType.Purchases));
                     break;
 
                 case "printToPrinter":
-                    DocumentCreation.CreatePurchase(this.getPurchase(), DocumentCreation.OutputType.Printer, Templates.FullFilePath(Templates.TemplateType.Purchases));
+                    DocumentCreation.CreatePurchase(this.getPurchase(), DocumentCreation.OutputType.Print, Templates.FullFilePath(Templates.TemplateType.Purchases));
                     break;
 
                 case "printToPDF":

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using veldeLio;
 using veldeLio.Objects;
 using symeTra.Properties;
-using symeTra.UI.Accounts;
 
 namespace symeTra.UI
 {

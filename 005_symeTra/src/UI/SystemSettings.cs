@@ -28,10 +28,10 @@ namespace symeTra.UI
             numLastCreditNumber.Value = BaseTransaction.GetCurrentNumber(BaseTransaction.TransactionType.Credit);
             numLastInvoiceNumber.Value = BaseTransaction.GetCurrentNumber(BaseTransaction.TransactionType.Invoice);
             numLastPurchaseNumber.Value = BaseTransaction.GetCurrentNumber(BaseTransaction.TransactionType.Purchase);
-            numLastPurchaseReturn.Value = BaseTransaction.GetCurrentNumber(BaseTransaction.TransactionType.Return);
+            numLastPurchaseReturn.Value = BaseTransaction.GetCurrentNumber(BaseTransaction.TransactionType.PurchaseReturn);
             if (!string.IsNullOrWhiteSpace(Properties.Settings.Default.password))
             {
-                txtPassword.Text = Functions.Decrypt(Properties.Settings.Default.password);
+                txtPassword.Text = veldeLio.Functions.Decrypt(Properties.Settings.Default.password);
             }
 
             defaulPurchasingTaxCode.Init();
@@ -130,7 +130,7 @@ namespace symeTra.UI
                     // when decrypting.
                     if (!string.IsNullOrWhiteSpace(txtPassword.Text))
                     {
-                        Properties.Settings.Default.password = Functions.Encrypt(txtPassword.Text);
+                        Properties.Settings.Default.password = veldeLio.Functions.Encrypt(txtPassword.Text);
                     }
                     else
                     {
@@ -154,14 +154,14 @@ namespace symeTra.UI
                     // empty keeps the stored card.
                     if (clientComboEditor1.ClientLink.HasValue)
                     {
-                        Client company = clientComboEditor1.Client;
-                        Client.SetCompanyClientCard(company);
+                        veldeLio.Objects.Client company = clientComboEditor1.Client;
+                        veldeLio.Objects.Client.SetCompanyClientCard(company);
                     }
 
                     BaseTransaction.SetLastNumber(BaseTransaction.TransactionType.Credit, Convert.ToInt64(numLastCreditNumber.Value));
                     BaseTransaction.SetLastNumber(BaseTransaction.TransactionType.Invoice, Convert.ToInt64(numLastInvoiceNumber.Value));
                     BaseTransaction.SetLastNumber(BaseTransaction.TransactionType.Purchase, Convert.ToInt64(numLastPurchaseNumber.Value));                    
-                    BaseTransaction.SetLastNumber(BaseTransaction.TransactionType.Return, Convert.ToInt64(numLastPurchaseReturn.Value));
+                    BaseTransaction.SetLastNumber(BaseTransaction.TransactionType.PurchaseReturn, Convert.ToInt64(numLastPurchaseReturn.Value));
                     // Runs after the tile settings are saved, so the dashboard shows the new
                     // tiles.
                     Program.workspace.RefreshDashboard();
@@ -184,7 +184,7 @@ namespace symeTra.UI
 
         private void SystemSettings_Load(object sender, EventArgs e)
         {
-            veldeLio.Objects.Client cl = Client.GetCompanyClientCard();
+            veldeLio.Objects.Client cl = veldeLio.Objects.Client.GetCompanyClientCard();
             // An ID of 0 or less means no company card is set, and the combo stays at its
             // placeholder.
             if (cl.ID > 0)

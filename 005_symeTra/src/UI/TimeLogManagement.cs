@@ -253,11 +253,11 @@ namespace symeTra.UI
                         foreach (var myClientID in myTimeLogTransactionsToInvoice.GroupBy(a => a.ClientLink).Select(a => a.Key.Value).ToArray())
                         {
                             //for each client
-                         var myInvoice = Invoice.Create();
+                         var myInvoice = veldeLio.Objects.Invoice.Create();
             myInvoice.Date = DateTime.Now;
             myInvoice.Template = Properties.Settings.Default.defaultInvoiceTemplate;
             myInvoice.ClientLink = myClientID;
-            var myClient = new Client(myClientID);
+            var myClient = new veldeLio.Objects.Client(myClientID);
             myInvoice.ShippingAddress = myClient.Address;
             myInvoice.ShippingSuburb = myClient.Suburb;
             myInvoice.ShippingState = myClient.State;

@@ -9,6 +9,7 @@ namespace veldeLio.Objects
 {
   public class CreditTransactionDetail : BaseTransactionDetail
   {
+    public const decimal default_tax_rate = 0.1m;
     public CreditTransactionDetail() { }
     
     internal CreditTransactionDetail(TransactionDetail transactionDetail) : base(transactionDetail) { }

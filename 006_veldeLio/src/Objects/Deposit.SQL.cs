@@ -102,7 +102,8 @@ namespace veldeLio.Objects
             Cash = 1,
             Cheque = 2,
             CreditCard = 3,
-            DirectDebit = 4
+            DirectDebit = 4,
+            Other = 5
         }
 
         public static Deposit Create()

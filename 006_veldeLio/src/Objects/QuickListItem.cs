@@ -381,7 +381,8 @@ namespace veldeLio.Objects
             Banks,
             Credit_Card_Types,
             AssetCategories,
-            AssetPools
+            AssetPools,
+            TimeLogEntry
         }
 
         public static QuickListItem Create(QuickListItemType type)

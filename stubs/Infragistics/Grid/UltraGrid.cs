@@ -305,6 +305,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var props = ItemProperties();
                     if ((props == null ? "" : string.Join(",", props.Cast<PropertyDescriptor>().Select(p => p.Name))) != propSignature) BuildColumns();
                     SyncOrder(true);
+                    if (view.IsCurrentCellInEditMode) view.RefreshEdit();
                     break;
                 default: SyncOrder(false); break;
             }
@@ -419,6 +420,7 @@ namespace Infragistics.Win.UltraWinGrid
             valueVersion++;
             InvalidateRow(row);
             footer.Invalidate();
+            if (!fromUser && view.IsCurrentCellInEditMode) view.RefreshEdit();
             if (fromUser && Equals(old, v)) return;
             row.Dirty = true;
             OnAfterCellUpdate(new CellEventArgs(cell));

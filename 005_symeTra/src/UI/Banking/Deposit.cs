@@ -106,14 +106,14 @@ namespace symeTra.UI.Banking
 
             // ValueMember "ID" holds the enum's numeric value, which the ValueChanged handler
             // casts back to PaidByType.
-            paidByUltraComboEditor.DataSource = Functions.GetEnumerationList(typeof(veldeLio.Objects.Deposit.PaidByType));
+            paidByUltraComboEditor.DataSource = veldeLio.Functions.GetEnumerationList(typeof(veldeLio.Objects.Deposit.PaidByType));
             paidByUltraComboEditor.DisplayMember = "Description";
             paidByUltraComboEditor.ValueMember = "ID";
 
 
-            creditCardType.Init(QuickListItem.QuickListItemType.CreditCardType);
+            creditCardType.Init(QuickListItem.QuickListItemType.Credit_Card_Types);
             baseBankAccountComboEditor1.Init(symeTra.Controls.BaseBankAccountComboEditor.BaseBankAccountComboButtons.View, true, true, "");
-            bank.Init(QuickListItem.QuickListItemType.Bank);
+            bank.Init(QuickListItem.QuickListItemType.Banks);
 
             bankingDetails1.Enter += new System.EventHandler(bankingDetails1_Enter);
             ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(ultraToolbarsManager1_ToolClick);

@@ -151,11 +151,11 @@ namespace symeTra.UI.Banking
                         {
                             case veldeLio.Objects.OFX.TransactionType.Deposit:
                                 symeTra.UI.Banking.Deposit oDeposit = new symeTra.UI.Banking.Deposit(row.Date, row.Memo, this.baseBankAccountComboEditor1.BaseBankAccount, row.Amount);
-                                symeTra.Functions.ShowMDIChild(oDeposit);
+                                symeTra.UI.Functions.ShowMDIChild(oDeposit);
                                 break;
                             case veldeLio.Objects.OFX.TransactionType.Withdrawal:
                                 symeTra.UI.Banking.Withdrawal oWithdrawal = new symeTra.UI.Banking.Withdrawal(row.Date, row.Memo, this.baseBankAccountComboEditor1.BaseBankAccount, row.Amount);
-                                symeTra.Functions.ShowMDIChild(oWithdrawal);
+                                symeTra.UI.Functions.ShowMDIChild(oWithdrawal);
                                 break;
                         }
                         // Ignore is set as soon as the entry form opens, not when that form saves.
@@ -173,7 +173,7 @@ namespace symeTra.UI.Banking
                         // which other memos must contain to be filled from this row.
                         using (symeTra.UI.Dialogs.Enter oEnter = new symeTra.UI.Dialogs.Enter("Enter text which memo must contain to match to", item.Memo))
                         {
-                            if (symeTra.Functions.ShowFormDialog(oEnter) == DialogResult.OK)
+                            if (symeTra.UI.Functions.ShowFormDialog(oEnter) == DialogResult.OK)
                             {
                                 veldeLio.Objects.OFX.SmartFill(item, this.myOFList, oEnter.TextEntered);
                                 // Repaints so rows changed by SmartFill show their new values.

@@ -20,7 +20,6 @@ using Infragistics.Win.UltraWinChart;
 
 
 using veldeLio.Objects;
-using veldeLio.Classes;
 using symeTra.Controls;
 
 
@@ -136,7 +135,7 @@ namespace symeTra.UI.Banking
 
       // The withdrawal is saved before the deposit is built. Both copy the same amount, memo and
       // date, so the two records match.
-      Withdrawal withdrawal = Withdrawal.Create();
+      veldeLio.Objects.Withdrawal withdrawal = veldeLio.Objects.Withdrawal.Create();
       withdrawal.Amount = transferAmountUltraCurrencyEditor1.Value;
       withdrawal.Memo = memoUltraTextEditor1.Text;
       withdrawal.TransactionDate = transferDateUltraDateTimeEditor1.DateTime;
@@ -144,7 +143,7 @@ namespace symeTra.UI.Banking
 
       withdrawal.SaveChanges();
 
-      Deposit deposit = Deposit.Create();
+      veldeLio.Objects.Deposit deposit = veldeLio.Objects.Deposit.Create();
       deposit.Amount = transferAmountUltraCurrencyEditor1.Value;
       deposit.Memo = memoUltraTextEditor1.Text;
       deposit.TransactionDate = transferDateUltraDateTimeEditor1.DateTime;

@@ -158,7 +158,7 @@ namespace symeTra.UI.Tools
                 System.Net.NetworkCredential mySmtpCredentials = new System.Net.NetworkCredential();
                 // set the credential properties using the settings from the options dialog
                 mySmtpCredentials.UserName = Settings.Default.username;
-                mySmtpCredentials.Password = Functions.Decrypt(Settings.Default.password);
+                mySmtpCredentials.Password = veldeLio.Functions.Decrypt(Settings.Default.password);
                 // asssign credentials to SmtpClient instance
                 mySmtpClient.Credentials = mySmtpCredentials;
             }
