@@ -96,6 +96,20 @@ namespace symeTra.Tests
         }
 
         [Fact]
+        public void TextComparesWithoutRegardToCaseAsSqlServerDoes()
+        {
+            LocalDB.CreateDefaultAustralianTaxCodes();
+            Assert.Equal("G1", TaxCode.GetTaxCode("g1").Code);
+
+            Client client = Client.Create();
+            client.Name = "Acme " + Guid.NewGuid();
+            Assert.True(client.SaveChanges());
+            Client other = Client.Create();
+            other.Name = client.Name.ToUpperInvariant();
+            Assert.Throws<Client.ClientWithThisNameAlreadyExistsException>(() => other.SaveChanges());
+        }
+
+        [Fact]
         public void ClientWithContactIsSavedChangedAndDeleted()
         {
             Client client = Client.Create();

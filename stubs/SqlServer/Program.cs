@@ -51,7 +51,11 @@ static class Catalog
         return cmd.ExecuteScalar();
     }
 
-    public static void Init() => Scalar("CREATE TABLE IF NOT EXISTS tds_catalog(name text PRIMARY KEY, file text, pgdb text NOT NULL)");
+    public static void Init()
+    {
+        Scalar("CREATE TABLE IF NOT EXISTS tds_catalog(name text PRIMARY KEY, file text, pgdb text NOT NULL)");
+        Prepare("postgres");
+    }
 
     public static string PgName(string name, string file)
     {
@@ -120,14 +124,23 @@ static class Catalog
         }
     }
 
-    /// <summary>Helper functions and operators that let the rewritten T-SQL run.</summary>
+    /// <summary>Helper functions and operators that let the rewritten T-SQL run, and citext, the type that text
+    /// columns and string parameters get so that text compares without regard to case (string parameters
+    /// are sent as citext, so Npgsql must know the type: it reloads its types after creating it).</summary>
     static void Prepare(string pgdb)
     {
-        if (pgdb == "postgres" || ready.Contains(pgdb)) return;
+        if (ready.Contains(pgdb)) return;
         using var c = Open(pgdb);
-        using (var chk = new NpgsqlCommand("SELECT to_regproc('public.tsql_len') IS NOT NULL", c))
-            if (!(bool)chk.ExecuteScalar())
-                using (var cmd = new NpgsqlCommand(Helpers, c)) cmd.ExecuteNonQuery();
+        using (var chk = new NpgsqlCommand("SELECT to_regtype('public.citext') IS NULL", c))
+            if ((bool)chk.ExecuteScalar())
+            {
+                using (var cmd = new NpgsqlCommand("CREATE EXTENSION IF NOT EXISTS citext SCHEMA public", c)) cmd.ExecuteNonQuery();
+                c.ReloadTypes();
+            }
+        if (pgdb != "postgres")
+            using (var chk = new NpgsqlCommand("SELECT to_regproc('public.tsql_len') IS NOT NULL", c))
+                if (!(bool)chk.ExecuteScalar())
+                    using (var cmd = new NpgsqlCommand(Helpers, c)) cmd.ExecuteNonQuery();
         ready.Add(pgdb);
     }
 

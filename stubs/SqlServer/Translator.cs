@@ -224,7 +224,8 @@ static class Translator
         if (e[1].Is("AS")) throw new TdsError(102, "computed columns are not supported");
         int end = i + 1;
         if (end < e.Count && e[end].S == "(") end = Match(e, end) + 1;
-        o.AddRange(MapType(e.GetRange(i, end - i)));
+        var type = MapType(e.GetRange(i, end - i));
+        o.AddRange(type);
         for (i = end; i < e.Count; i++)
         {
             if (e[i].Is("IDENTITY"))
@@ -234,6 +235,11 @@ static class Translator
                 continue;
             }
             o.Add(e[i]);
+        }
+        // citext has no size: a sized character column keeps refusing longer text by a check
+        if (type[0].S == "citext" && end - 1 > 1 && e[end - 2].K == K.Num)
+        {
+            o.AddRange(new[] { W("CHECK"), O("("), W("char_length"), O("("), e[0], O(")"), O("<="), e[end - 2], O(")") });
         }
         return o;
     }
@@ -289,6 +295,16 @@ static class Translator
         return t;
     }
 
+    /// <summary>Character types become citext, which compares without regard to case like SQL Server's default
+    /// collation; in CAST and CONVERT they first cut the text to the size (30 if none is given) as T-SQL does.</summary>
+    static List<Tok> CastTo(List<Tok> e, List<Tok> t)
+    {
+        var m = MapType(t);
+        if (m.Count != 1 || m[0].S != "citext" || t.Any(x => x.Is("MAX")) || t[0].Is("ntext") || t[0].Is("text") || t[0].Is("sysname")) return Cast(e, m);
+        string size = t.Count > 3 ? t[2].S : "30";
+        return Cast(Cast(e, new() { W("varchar(" + size + ")") }), m);
+    }
+
     /// <summary>T-SQL type (name plus optional size) to the PostgreSQL type used for it.</summary>
     static List<Tok> MapType(List<Tok> t)
     {
@@ -303,8 +319,8 @@ static class Translator
             "decimal" or "numeric" => "numeric" + (size == "" ? "(18,0)" : size),
             "float" => args.Count > 0 && int.TryParse(args[0][0].S, out int p) && p <= 24 ? "real" : "double precision",
             "real" => "real", "datetime" or "smalldatetime" => "timestamp(3)", "datetime2" => "timestamp", "date" => "date", "time" => "time",
-            "nvarchar" or "varchar" => max ? "text" : "varchar" + (size == "" ? "(30)" : size),
-            "nchar" or "char" => "char" + size, "ntext" or "text" or "xml" or "sql_variant" or "sysname" => "text",
+            "nvarchar" or "varchar" or "nchar" or "char" or "ntext" or "text" or "sysname" => "citext",
+            "xml" or "sql_variant" => "text",
             "uniqueidentifier" => "uuid", "varbinary" or "binary" or "image" or "timestamp" or "rowversion" => "bytea",
             _ => null
         };
@@ -400,14 +416,14 @@ static class Translator
             case "SPACE": return Call("repeat", new() { new Tok(K.Str, " ") }, A(0));
             case "CONVERT":
                 {
-                    var ty = a[0]; return Cast(A(1), MapType(ty));
+                    var ty = a[0]; return CastTo(A(1), ty);
                 }
             case "CAST":
                 {
                     var e = a[0]; int asAt = -1, d = 0;
                     for (int i = 0; i < e.Count; i++) { if (e[i].S == "(" && e[i].K == K.Op) d++; else if (e[i].S == ")" && e[i].K == K.Op) d--; else if (d == 0 && e[i].Is("AS")) asAt = i; }
                     if (asAt < 0) return null;
-                    return Cast(Rw(e.GetRange(0, asAt), db), MapType(e.GetRange(asAt + 1, e.Count - asAt - 1)));
+                    return CastTo(Rw(e.GetRange(0, asAt), db), e.GetRange(asAt + 1, e.Count - asAt - 1));
                 }
         }
         return null;

@@ -71,13 +71,13 @@ class TdsReader
                     byte[] b;
                     if (max == 0xFFFF) b = Plp(); else { int n = U16(); b = n == 0xFFFF ? null : Bytes(n); }
                     bool uni = type == 0xE7 || type == 0xEF;
-                    return (b == null ? null : uni ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b), NpgsqlDbType.Text);
+                    return (b == null ? null : uni ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b), NpgsqlDbType.Citext);
                 }
             case 0x63: case 0x23: // NTEXT / TEXT
                 {
                     I32(); Pos += 5;
-                    int n = I32(); if (n == -1) return (null, NpgsqlDbType.Text);
-                    var b = Bytes(n); return (type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b), NpgsqlDbType.Text);
+                    int n = I32(); if (n == -1) return (null, NpgsqlDbType.Citext);
+                    var b = Bytes(n); return (type == 0x63 ? Encoding.Unicode.GetString(b) : Encoding.Latin1.GetString(b), NpgsqlDbType.Citext);
                 }
             case 0xA5: case 0xAD:
                 {
