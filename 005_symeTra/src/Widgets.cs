@@ -25,7 +25,7 @@ namespace symeTra
                     QuickListItem qli;
                     // Every descendant element becomes one item, so only a flat list of Category
                     // elements keeps the count right.
-                    foreach (var cat in List.Descendants())
+                    foreach (var cat in List.Elements())
                     {
                         qli = new QuickListItem();
                         XMLCreator.ImportObject(qli, cat);

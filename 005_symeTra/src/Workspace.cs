@@ -33,15 +33,15 @@ namespace symeTra
         TaxCodeManagement myTaxCodeManagement;
         PurchaseManagement myPurchaseManagement;
 
-        PurchasePayment myPurchasePayments;
+        UI.PurchasePayment myPurchasePayments;
         BillManagement myBillManagement;
-        BillPayment myBillPayment;
+        UI.BillPayment myBillPayment;
 
         CreditManagement myCreditManagement;
-        CreditApplication myCreditApplication;
+        UI.CreditApplication myCreditApplication;
 
         PurchaseReturnManagement myPurchaseReturnManagement;
-        PurchaseReturnApplication myPurchaseReturnApplication;
+        UI.PurchaseReturnApplication myPurchaseReturnApplication;
 
         PostCodesManagement myPostCodeManagement;
         OFXImport myImportOFX;
@@ -390,7 +390,7 @@ namespace symeTra
                 #region applyCredits
                 case "applyCredits":
                     {
-                        if (myCreditApplication == null || myCreditApplication.IsDisposed) myCreditApplication = new CreditApplication();
+                        if (myCreditApplication == null || myCreditApplication.IsDisposed) myCreditApplication = new UI.CreditApplication();
                         Functions.ShowMDIChild(myCreditApplication);
 
                     }
@@ -408,7 +408,7 @@ namespace symeTra
                 #region applyPurchaseReturns
                 case "applyPurchaseReturn":
                     {
-                        if (myPurchaseReturnApplication == null || myPurchaseReturnApplication.IsDisposed) myPurchaseReturnApplication = new PurchaseReturnApplication();
+                        if (myPurchaseReturnApplication == null || myPurchaseReturnApplication.IsDisposed) myPurchaseReturnApplication = new UI.PurchaseReturnApplication();
                         Functions.ShowMDIChild(myPurchaseReturnApplication);
                     }
                     break;
@@ -512,7 +512,7 @@ namespace symeTra
                     Functions.ShowMDIChild(newPurchase);
                     break;
                 case "purchasePayment":
-                    if (myPurchasePayments == null || myPurchasePayments.IsDisposed) myPurchasePayments = new PurchasePayment();
+                    if (myPurchasePayments == null || myPurchasePayments.IsDisposed) myPurchasePayments = new UI.PurchasePayment();
                     Functions.ShowMDIChild(myPurchasePayments);
                     break;
                 #endregion
@@ -526,7 +526,7 @@ namespace symeTra
                     Functions.ShowMDIChild(newBill);
                     break;
                 case "billPayment":
-                    if (myBillPayment == null || myBillPayment.IsDisposed) myBillPayment = new BillPayment();
+                    if (myBillPayment == null || myBillPayment.IsDisposed) myBillPayment = new UI.BillPayment();
                     Functions.ShowMDIChild(myBillPayment);
                     break;
                 #endregion

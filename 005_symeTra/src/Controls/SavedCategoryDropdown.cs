@@ -216,7 +216,7 @@ namespace symeTra.Controls
 
                     // Every element under the root becomes one item, so nested elements would each
                     // be imported as items too.
-                    foreach (var item in categories.Descendants())
+                    foreach (var item in categories.Elements())
                     {
                         var category = new QuickListItem();
 

@@ -101,7 +101,7 @@ namespace symeTra.UI
         {
             // The sender must be the BillPayment that changed; its BillLink picks the row to
             // update.
-            BillPayment myBillPayment = sender as BillPayment;
+            veldeLio.Objects.BillPayment myBillPayment = sender as veldeLio.Objects.BillPayment;
             long myBillLink = myBillPayment.BillLink;
 
             veldeLio.Objects.Bill.BillListItem oldBill = myBills.FirstOrDefault(a => a.ID == myBillLink);

@@ -61,7 +61,7 @@ namespace symeTra.UI
         /// </summary>
         private void CreditApplicationChanged(object sender, EventArgs e)
         {
-            CreditApplication myApp = sender as CreditApplication;
+            veldeLio.Objects.CreditApplication myApp = sender as veldeLio.Objects.CreditApplication;
 
             long myLink = myApp.CreditLink;
 

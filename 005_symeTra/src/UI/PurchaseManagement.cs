@@ -84,10 +84,10 @@ namespace symeTra.UI
             // either way. OnClosed must remove both with this same handler.
             Withdrawal.PurchasePaymentDeleted += new EventHandler(Withdrawal_PurchasePaymentDeleted);
 
-            PurchaseReturnApplication.PurchaseReturnApplicationAdded += new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
+            veldeLio.Objects.PurchaseReturnApplication.PurchaseReturnApplicationAdded += new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
             // Both return-application events share one handler, and OnClosed removes both the same
             // way.
-            PurchaseReturnApplication.PurchaseReturnApplicationDeleted += new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
+            veldeLio.Objects.PurchaseReturnApplication.PurchaseReturnApplicationDeleted += new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
 
             gridPurchases.AfterSelectChange += new AfterSelectChangeEventHandler(gridPurchases_AfterSelectChange);
             gridPurchases.DoubleClickRow += new DoubleClickRowEventHandler(gridPurchases_DoubleClickRow);
@@ -99,7 +99,7 @@ namespace symeTra.UI
 
         private void PurchaseReturnApplication_PurchaseReturnApplicationAdded(object sender, EventArgs e)
         {
-            PurchaseReturnApplication myPurchaseReturnApplication = sender as PurchaseReturnApplication;
+            veldeLio.Objects.PurchaseReturnApplication myPurchaseReturnApplication = sender as veldeLio.Objects.PurchaseReturnApplication;
 
             // Find the Purchase and recalculate the paid amount
             veldeLio.Objects.Purchase.PurchaseListItem myPurchase = myPurchases.FirstOrDefault((a) => a.ID == myPurchaseReturnApplication.ID);
@@ -128,7 +128,7 @@ namespace symeTra.UI
         /// </summary>
         private void Withdrawal_PurchasePaymentDeleted(object sender, EventArgs e)
         {
-            PurchasePayment myPurchasePayment = sender as PurchasePayment;
+            veldeLio.Objects.PurchasePayment myPurchasePayment = sender as veldeLio.Objects.PurchasePayment;
             // The sender must be a PurchasePayment. Any other sender leaves the cast null and this
             // line throws.
             Int64 myPurchaseLink = myPurchasePayment.PurchaseLink;
@@ -153,8 +153,8 @@ namespace symeTra.UI
             veldeLio.Objects.Purchase.OnUpdated -= new EventHandler(Purchase_OnUpdated);
             veldeLio.Objects.Purchase.OnDeleted -= new EventHandler(Purchase_OnDeleted);
 
-            PurchaseReturnApplication.PurchaseReturnApplicationAdded -= new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
-            PurchaseReturnApplication.PurchaseReturnApplicationDeleted -= new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
+            veldeLio.Objects.PurchaseReturnApplication.PurchaseReturnApplicationAdded -= new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
+            veldeLio.Objects.PurchaseReturnApplication.PurchaseReturnApplicationDeleted -= new EventHandler(PurchaseReturnApplication_PurchaseReturnApplicationAdded);
 
             Withdrawal.PurchasePaymentAdded -= new EventHandler(Withdrawal_PurchasePaymentDeleted);
             Withdrawal.PurchasePaymentDeleted -= new EventHandler(Withdrawal_PurchasePaymentDeleted);

@@ -136,7 +136,7 @@ namespace symeTra.UI
         /// </summary>
         void PurchaseReturnApplication_PurchaseReturnApplicationDeleted(object sender, EventArgs e)
         {
-            PurchaseReturnApplication PurchaseReturnApplication = sender as PurchaseReturnApplication;
+            veldeLio.Objects.PurchaseReturnApplication PurchaseReturnApplication = sender as veldeLio.Objects.PurchaseReturnApplication;
             if (PurchaseReturnApplication.PurchaseReturnLink == myPurchaseReturn.ID)
             {
                 updateButtons();
@@ -145,7 +145,7 @@ namespace symeTra.UI
 
         void PurchaseReturnApplication_PurchaseReturnApplicationAdded(object sender, EventArgs e)
         {
-            PurchaseReturnApplication PurchaseReturnApplication = sender as PurchaseReturnApplication;
+            veldeLio.Objects.PurchaseReturnApplication PurchaseReturnApplication = sender as veldeLio.Objects.PurchaseReturnApplication;
             if (PurchaseReturnApplication.PurchaseReturnLink == myPurchaseReturn.ID)
             {
                 updateButtons();

@@ -28,6 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly Dictionary<object, UltraGridRow> rowMap = new Dictionary<object, UltraGridRow>(RefEq.Instance);
         internal readonly UltraGridRow Template;
         internal UltraGridRow AddRow;
+        bool materializing;
         readonly List<KeyValuePair<UltraGridColumn, bool>> sort = new List<KeyValuePair<UltraGridColumn, bool>>();
         bool initializing, rebuilding, building;
         string propSignature;
@@ -562,12 +563,13 @@ namespace Infragistics.Win.UltraWinGrid
         /// user leaves it: kept when a cell was changed, cancelled otherwise.</summary>
         UltraGridRow MaterializeAddRow()
         {
-            if (List == null || !TemplateShown) return null;
+            // Adding the item can move the focus (and so re-enter here) before AddRow is set: one add row at a time.
+            if (List == null || !TemplateShown || materializing) return null;
             if (AddRow != null) return AddRow;
             if (lastActiveRow != null && !lastActiveRow.IsTemplate) CommitRow(lastActiveRow);
             int ci = view.CurrentCell != null ? view.CurrentCell.ColumnIndex : -1;
             object item;
-            bool was = rebuilding; rebuilding = true;
+            bool was = rebuilding; rebuilding = true; materializing = true;
             try
             {
                 if (bindingList != null) item = bindingList.AddNew();
@@ -586,7 +588,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (vi >= 0 && ci >= 0) view.CurrentCell = view[ci, vi];
                 view.Invalidate();
             }
-            finally { rebuilding = was; }
+            finally { rebuilding = was; materializing = false; }
             OnAfterRowActivate(EventArgs.Empty);
             ActivateCell(ActiveCell);
             return AddRow;

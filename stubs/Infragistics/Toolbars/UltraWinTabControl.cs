@@ -54,7 +54,7 @@ namespace Infragistics.Win.UltraWinTabControl
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 
-    public class UltraTabControl : Control
+    public class UltraTabControl : Control, System.ComponentModel.ISupportInitialize
     {
         readonly ToolStrip header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, CanOverflow = true, RenderMode = ToolStripRenderMode.System };
         UltraTab active; UltraTabControlStyle style;
@@ -66,6 +66,8 @@ namespace Infragistics.Win.UltraWinTabControl
         }
 
         public UltraTabsCollection Tabs { get; }
+        public void BeginInit() { }
+        public void EndInit() { }
         public event ActiveTabChangedEventHandler ActiveTabChanged;
         public AppearanceBase Appearance { get; set; }
         public Infragistics.Win.UltraWinTabs.TabCloseButtonLocation CloseButtonLocation { get; set; }
