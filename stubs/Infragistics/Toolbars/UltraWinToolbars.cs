@@ -328,7 +328,19 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             var root = R(tool);
             if (!root.SharedPropsInternal.Enabled) return;
+            PushFocusedEditor();
             ToolClick?.Invoke(this, new ToolClickEventArgs(root));
+        }
+
+        /// <summary>A tool click takes no focus, so the editor being typed in has not written its value yet; the forms then
+        /// call BindingSource.EndEdit, which on .NET pulls every binding's value but on Mono does not: written here.</summary>
+        void PushFocusedEditor()
+        {
+            Control c = DockWithinContainer;
+            while (c is ContainerControl cc && cc.ActiveControl != null && cc.ActiveControl != c) c = cc.ActiveControl;
+            for (; c != null && c != DockWithinContainer; c = c.Parent)
+                foreach (Binding b in c.DataBindings)
+                    if (b.DataSourceUpdateMode != DataSourceUpdateMode.Never && b.IsBinding) b.WriteValue();
         }
 
         // A right-click menu on the control, built from the PopupMenuTool of that key each time it opens.
