@@ -55,6 +55,9 @@ namespace symeTra
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             SetStyle();
+            // The template folders and the default Word templates, which the invoice, credit and
+            // purchase forms list, exist before any form opens.
+            Utility.Templates.CreateDefaults();
 
             Startup = new Startup();
             Startup.Show();

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly Dictionary<object, UltraGridRow> rowMap = new Dictionary<object, UltraGridRow>(RefEq.Instance);
         internal readonly UltraGridRow Template;
         internal UltraGridRow AddRow;
-        bool materializing;
+        bool materializing, pushing;
         readonly List<KeyValuePair<UltraGridColumn, bool>> sort = new List<KeyValuePair<UltraGridColumn, bool>>();
         bool initializing, rebuilding, building;
         string propSignature;
@@ -57,6 +57,9 @@ namespace Infragistics.Win.UltraWinGrid
             view.CellBeginEdit += View_CellBeginEdit;
             view.CellEndEdit += (s, e) => { editCell = null; if (e.RowIndex < view.RowCount) view.InvalidateRow(e.RowIndex); footer.Invalidate(); };
             view.EditingControlShowing += View_EditingControlShowing;
+            // Mono removes the focused editing control when an edit ends and then selects the next control outside
+            // the grid, whose Enter handlers re-enter the ending edit: the grid takes the focus back first.
+            view.CellValidating += (s, e) => { var ec = view.EditingControl; if (ec != null && ec.ContainsFocus) view.Focus(); };
             view.CurrentCellChanged += (s, e) => CurrentChanged();
             view.CurrentCellDirtyStateChanged += (s, e) => CommitCheckBox();
             view.CellMouseUp += (s, e) => { if (view.CurrentCell is DataGridViewCheckBoxCell) BeginInvoke((MethodInvoker)CommitCheckBox); };
@@ -334,6 +337,9 @@ namespace Infragistics.Win.UltraWinGrid
         void UpdateRowCount()
         {
             if (initializing || building) return;
+            // A value pushed while the view ends an edit can add a row (the add row committed by its handlers): the view's
+            // row count may not change before that edit has ended.
+            if (pushing) { BeginInvoke((MethodInvoker)UpdateRowCount); return; }
             int n = view.Columns.Count == 0 ? 0 : Order.Count + (TemplateShown ? 1 : 0);
             if (view.RowCount != n)
             {
@@ -421,7 +427,7 @@ namespace Infragistics.Win.UltraWinGrid
             valueVersion++;
             InvalidateRow(row);
             footer.Invalidate();
-            if (!fromUser && view.IsCurrentCellInEditMode) view.RefreshEdit();
+            if (!fromUser && IsEditing(cell)) view.RefreshEdit();
             if (fromUser && Equals(old, v)) return;
             row.Dirty = true;
             OnAfterCellUpdate(new CellEventArgs(cell));
@@ -732,6 +738,12 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            pushing = true;
+            try { PushCellValue(e); } finally { pushing = false; }
+        }
+
+        void PushCellValue(DataGridViewCellValueEventArgs e)
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
             if (r == null || c == null) return;
