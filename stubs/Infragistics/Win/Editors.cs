@@ -92,6 +92,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             ButtonsRight = new EditorButtonsCollection(this);
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             BindingFix.Attach(this);
         }
 
@@ -177,7 +178,8 @@ namespace Infragistics.Win.UltraWinEditors
             if (Inner != null && Inner.CanFocus) Inner.Focus(); else base.OnGotFocus(e);
         }
 
-        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Inner != null) Inner.BackColor = BackColor; }
+        // The inner text box, combo or picker takes no see-through colour: it keeps its own.
+        protected override void OnBackColorChanged(EventArgs e) { base.OnBackColorChanged(e); if (Inner != null && BackColor.A == 255) Inner.BackColor = BackColor; }
         protected override void OnForeColorChanged(EventArgs e) { base.OnForeColorChanged(e); if (Inner != null) Inner.ForeColor = ForeColor; }
 
         public void BeginInit() { }
