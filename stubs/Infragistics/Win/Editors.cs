@@ -537,6 +537,9 @@ namespace Infragistics.Win.UltraWinEditors
                 object v = Normalize(value);
                 if (v is string) { DateTime d; v = DateTime.TryParse((string)v, out d) ? (object)d : null; }
                 if (v != null && !(v is DateTime)) v = Convert.ToDateTime(v, CultureInfo.CurrentCulture);
+                // A date the editor cannot show is refused and the editor keeps its date, as when a binding's push fails on .NET
+                // (Mono's binding would not catch the refusal).
+                if (v is DateTime && ((DateTime)v < picker.MinDate || (DateTime)v > picker.MaxDate)) return;
                 SetValue(v);
                 ShowValue();
             }
