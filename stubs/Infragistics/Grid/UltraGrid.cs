@@ -309,7 +309,7 @@ namespace Infragistics.Win.UltraWinGrid
                     var props = ItemProperties();
                     if ((props == null ? "" : string.Join(",", props.Cast<PropertyDescriptor>().Select(p => p.Name))) != propSignature) BuildColumns();
                     SyncOrder(true);
-                    if (view.IsCurrentCellInEditMode) view.RefreshEdit();
+                    if (view.IsCurrentCellInEditMode && view.EditingControl != null) view.RefreshEdit();
                     break;
                 default: SyncOrder(false); break;
             }
@@ -427,7 +427,7 @@ namespace Infragistics.Win.UltraWinGrid
             valueVersion++;
             InvalidateRow(row);
             footer.Invalidate();
-            if (!fromUser && IsEditing(cell)) view.RefreshEdit();
+            if (!fromUser && IsEditing(cell) && view.EditingControl != null) view.RefreshEdit();
             if (fromUser && Equals(old, v)) return;
             row.Dirty = true;
             OnAfterCellUpdate(new CellEventArgs(cell));
