@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
         readonly Dictionary<object, UltraGridRow> rowMap = new Dictionary<object, UltraGridRow>(RefEq.Instance);
         internal readonly UltraGridRow Template;
         internal UltraGridRow AddRow;
-        bool materializing, pushing;
+        bool materializing;
         readonly List<KeyValuePair<UltraGridColumn, bool>> sort = new List<KeyValuePair<UltraGridColumn, bool>>();
         bool initializing, rebuilding, building;
         string propSignature;
@@ -337,9 +337,6 @@ namespace Infragistics.Win.UltraWinGrid
         void UpdateRowCount()
         {
             if (initializing || building) return;
-            // A value pushed while the view ends an edit can add a row (the add row committed by its handlers): the view's
-            // row count may not change before that edit has ended.
-            if (pushing) { BeginInvoke((MethodInvoker)UpdateRowCount); return; }
             int n = view.Columns.Count == 0 ? 0 : Order.Count + (TemplateShown ? 1 : 0);
             if (view.RowCount != n)
             {
@@ -738,12 +735,6 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         void View_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
-        {
-            pushing = true;
-            try { PushCellValue(e); } finally { pushing = false; }
-        }
-
-        void PushCellValue(DataGridViewCellValueEventArgs e)
         {
             var r = RowAt(e.RowIndex); var c = ColumnAt(e.ColumnIndex);
             if (r == null || c == null) return;
